@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace integritydl.Tests
@@ -99,6 +100,29 @@ namespace integritydl.Tests
             Assert.True(Form1.global.autohide);
             // A new Redirect Level makes the same link be looked up again.
             Assert.NotEqual("http://127.0.0.1/a.zip", Form1.global.prevUrl);
+            main.Dispose();
+        }
+
+        [Fact]
+        public void AutoStartWritesAndDeletesTheRunValue()
+        {
+            // The value is named after the program's product name.
+            string runKey = @"HKEY_CURRENT_USER\SOFTWARE\Microsoft\Windows\CurrentVersion\Run";
+            Registry.SetValue(runKey, "integritydl", "");
+            Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true).DeleteValue("integritydl");
+            Properties.Settings.Default.Reset();
+            Form1 main = start();
+            SettingsForm settings = new SettingsForm();
+            settings.Show();
+            Ui.Pump();
+            CheckBox autoStart = Ui.Get<CheckBox>(settings, "cbAutoStart");
+            Assert.True(autoStart.Enabled);
+
+            autoStart.Checked = true;
+            Assert.Equal(Application.ExecutablePath, Registry.GetValue(runKey, "integritydl", null));
+            autoStart.Checked = false;
+            Assert.Null(Registry.GetValue(runKey, "integritydl", null));
+            settings.Dispose();
             main.Dispose();
         }
     }

@@ -40,6 +40,19 @@ namespace integritydl.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// Lets window messages run until the condition holds, ten seconds at most.
+        /// </summary>
+        public static void PumpUntil(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
         public static void Pump()
         {
             for (int i = 0; i < 5; i++)
