@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Mime;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace integritydl
@@ -81,6 +85,11 @@ namespace integritydl
         }
         #endregion
 
+        /// <summary>
+        /// True while the balloon shows a finished download's hash, whose click starts nothing.
+        /// </summary>
+        bool isHashBalloon;
+
         #region public Form1()
         public Form1()
         {
@@ -98,6 +107,7 @@ namespace integritydl
             notifyIcon1.Visible = true;
 
             settingsLoad();
+            timer1.Start();
         }
         #endregion
 
@@ -154,6 +164,222 @@ namespace integritydl
             s.hashType = global.hashType;
             s.hashTooltip = global.hashTooltip;
             s.Save();
+        }
+        #endregion
+
+        #region private void timer1_Tick(object sender, EventArgs e)
+        /// <summary>
+        /// Watches the clipboard for a new http or https link, and shows the hash of a download
+        /// that FormDownload has finished.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            if (global.hashText != "")
+            {
+                if (global.hashTooltip != hashTooltipEnum.disable)
+                {
+                    isHashBalloon = true;
+                    notifyIcon1.ShowBalloonTip(5000, Application.ProductName, global.hashText, ToolTipIcon.Info);
+                }
+                notifyIcon1.Text = global.shortHashTooltip;
+                global.hashText = "";
+            }
+
+            string text;
+            try
+            {
+                text = Clipboard.GetText();
+            }
+            catch
+            {
+                return;
+            }
+            if (text == global.prevUrl)
+            {
+                return;
+            }
+            global.prevUrl = text;
+
+            Uri uri;
+            if (Uri.TryCreate(text, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
+            {
+                urlLookup(text);
+            }
+        }
+        #endregion
+
+        #region private async void urlLookup(string link)
+        private async void urlLookup(string link)
+        {
+            tlbStatus.Text = link;
+            try
+            {
+                urlStruct? result = await Task.Run(() => headRequest(link));
+                tlbStatus.Text = "";
+                // A directory with Skip Directory on names no file.
+                if (result == null)
+                {
+                    return;
+                }
+                global.us = result.Value;
+            }
+            catch (Exception ex)
+            {
+                tlbStatus.Text = ex.Message;
+                return;
+            }
+
+            textOut();
+            downloadMenu.Enabled = true;
+            if (global.enableBalloon)
+            {
+                isHashBalloon = false;
+                notifyIcon1.ShowBalloonTip(5000, Application.ProductName, global.us.fileName + "\n" + global.us.fileSize + "\n" + global.us.fileDate, ToolTipIcon.Info);
+            }
+        }
+        #endregion
+
+        #region private static urlStruct? headRequest(string link)
+        /// <summary>
+        /// Follows redirects up to global.redirectLevel with HEAD requests and reads the file's
+        /// name, size and date from the last answer. Returns null for a directory when
+        /// global.skipDirectory is on.
+        /// </summary>
+        private static urlStruct? headRequest(string link)
+        {
+            urlStruct us = new urlStruct();
+            us.urlOrig = link;
+            us.referer = link;
+            us.directLink = " ---";
+            Uri uri = new Uri(link);
+
+            int redirects = 0;
+            HttpWebResponse response;
+            while (true)
+            {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(uri);
+                request.Method = "HEAD";
+                request.AllowAutoRedirect = false;
+                request.Timeout = 15000;
+                response = (HttpWebResponse)request.GetResponse();
+
+                string location = response.Headers["Location"];
+                if ((int)response.StatusCode / 100 != 3 || location == null || redirects >= global.redirectLevel)
+                {
+                    break;
+                }
+                response.Close();
+                uri = new Uri(uri, location);
+                us.directLink = uri.AbsoluteUri;
+                redirects++;
+            }
+
+            using (response)
+            {
+                us.url = us.directLink == " ---" ? us.urlOrig : us.directLink;
+
+                string disposition = response.Headers["Content-Disposition"];
+                if (disposition != null)
+                {
+                    us.fileName = new ContentDisposition(disposition).FileName;
+                }
+                if (string.IsNullOrEmpty(us.fileName))
+                {
+                    if (uri.AbsolutePath.EndsWith("/"))
+                    {
+                        if (global.skipDirectory)
+                        {
+                            return null;
+                        }
+                        us.fileName = uri.Host;
+                    }
+                    else
+                    {
+                        us.fileName = Uri.UnescapeDataString(uri.Segments.Last());
+                    }
+                }
+                us.fileNameOrig = us.fileName;
+
+                // The same units as FormDownload's progress text.
+                us.fileSizeInt64 = response.ContentLength;
+                if (us.fileSizeInt64 < 0)
+                {
+                    us.fileSize = " ---";
+                }
+                else if (us.fileSizeInt64 > 1048576)
+                {
+                    us.fileSize = (us.fileSizeInt64 / 1024).ToString("N0") + " KiB";
+                }
+                else
+                {
+                    us.fileSize = us.fileSizeInt64.ToString("N0") + " byte";
+                }
+
+                // Local time in the current culture, which Convert.ToDateTime reads back.
+                us.fileDate = response.Headers["Last-Modified"] == null ? " ---" : response.LastModified.ToString();
+            }
+            return us;
+        }
+        #endregion
+
+        #region private void textOut()
+        private void textOut()
+        {
+            tbFileName.Text = global.us.fileName;
+            tbSize.Text = global.us.fileSize;
+            tbModified.Text = global.us.fileDate;
+            tbURL.Text = global.us.urlOrig;
+            tbDirectLink.Text = global.us.directLink;
+        }
+        #endregion
+
+        #region private void notifyIcon1_BalloonTipClicked(object sender, EventArgs e)
+        private void notifyIcon1_BalloonTipClicked(object sender, EventArgs e)
+        {
+            if (isHashBalloon)
+            {
+                return;
+            }
+
+            switch (global.balloonAction)
+            {
+                case balloonEnum.showPanel:
+                    showForm();
+                    break;
+                case balloonEnum.startDownload:
+                    startDownload();
+                    break;
+                default:
+                    break;
+            }
+        }
+        #endregion
+
+        #region private void downloadMenu_Click(object sender, EventArgs e)
+        private void downloadMenu_Click(object sender, EventArgs e)
+        {
+            startDownload();
+        }
+        #endregion
+
+        #region private void startDownload()
+        /// <summary>
+        /// The new FormDownload takes global.us when it loads. Several may run at once.
+        /// </summary>
+        private void startDownload()
+        {
+            global.usList.Add(global.us);
+            new FormDownload().Show();
+        }
+        #endregion
+
+        #region private void Form1_Deactivate(object sender, EventArgs e)
+        private void Form1_Deactivate(object sender, EventArgs e)
+        {
+            if (global.autohide)
+            {
+                Hide();
+            }
         }
         #endregion
 

@@ -6,14 +6,29 @@ using System.Threading;
 namespace integritydl.Tests
 {
     /// <summary>
-    /// Serves one body on 127.0.0.1 in chunks, with a pause after each chunk, until disposed.
+    /// An HTTP server on 127.0.0.1 that answers each request with the handler until disposed.
     /// </summary>
     sealed class FileServer : IDisposable
     {
         readonly HttpListener listener = new HttpListener();
         public readonly string Url;
 
-        public FileServer(byte[] body, int chunk, int pauseMs)
+        /// <summary>
+        /// Serves one body in chunks, with a pause after each chunk.
+        /// </summary>
+        public FileServer(byte[] body, int chunk, int pauseMs) : this(context =>
+        {
+            context.Response.ContentLength64 = body.Length;
+            for (int i = 0; i < body.Length; i += chunk)
+            {
+                context.Response.OutputStream.Write(body, i, Math.Min(chunk, body.Length - i));
+                Thread.Sleep(pauseMs);
+            }
+        })
+        {
+        }
+
+        public FileServer(Action<HttpListenerContext> handle)
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
@@ -29,12 +44,7 @@ namespace integritydl.Tests
                     try
                     {
                         HttpListenerContext context = listener.GetContext();
-                        context.Response.ContentLength64 = body.Length;
-                        for (int i = 0; i < body.Length; i += chunk)
-                        {
-                            context.Response.OutputStream.Write(body, i, Math.Min(chunk, body.Length - i));
-                            Thread.Sleep(pauseMs);
-                        }
+                        handle(context);
                         context.Response.Close();
                     }
                     catch (Exception)

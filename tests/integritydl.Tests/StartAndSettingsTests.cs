@@ -74,7 +74,7 @@ namespace integritydl.Tests
             {
                 Ui.Get<RadioButton>(settings, "rbSHA256").Checked = true;
                 Ui.Get<NumericUpDown>(settings, "nudRedirectLevel").Value = 2;
-                Ui.Get<NumericUpDown>(settings, "nudDlFormSize").Value = 5;
+                Ui.Get<NumericUpDown>(settings, "nudDlFormSize").Value = 2;
                 Ui.Get<CheckBox>(settings, "cbAutoHide").Checked = true;
                 Ui.Get<TabControl>(settings, "tabControl1").SelectedTab = Ui.Get<TabPage>(settings, tab);
             });
@@ -96,7 +96,7 @@ namespace integritydl.Tests
             settingsDialog(main, "tabSaveSettings");
             Assert.Equal(Form1.hashEnum.sha256, Form1.global.hashType);
             Assert.Equal(2, Form1.global.redirectLevel);
-            Assert.Equal(4, Form1.global.dlFormSize);
+            Assert.Equal(1, Form1.global.dlFormSize);
             Assert.True(Form1.global.autohide);
             // A new Redirect Level makes the same link be looked up again.
             Assert.NotEqual("http://127.0.0.1/a.zip", Form1.global.prevUrl);

@@ -19,6 +19,15 @@ namespace integritydl.Tests
         }
 
         /// <summary>
+        /// Raises an event through the framework's own non-public On... method, as a click or a
+        /// focus change would.
+        /// </summary>
+        public static void Raise(object target, string method)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null).Invoke(target, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
         /// Runs the action on the open form of type T once it shows, from inside the message loop
         /// of a dialog.
         /// </summary>
