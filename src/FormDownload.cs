@@ -123,9 +123,9 @@ namespace integritydl
             tbSize.Text = urlStruct.fileSize;
             tbSize.SelectionStart = 0;
             tbURL.Text = urlStruct.urlOrig;
-            tbSize.SelectionStart = 0;
+            tbURL.SelectionStart = 0;
             tbDirectLink.Text = urlStruct.directLink;
-            tbSize.SelectionStart = 0;
+            tbDirectLink.SelectionStart = 0;
         }
         #endregion
 
@@ -295,6 +295,8 @@ namespace integritydl
             }
             else if (e.Error != null)
             {
+                // The transfer has stopped, so Start retries it and Exit closes at once.
+                startStopMenu.Text = global.menuStartText;
                 removeProgressBar();
                 tlbBottomInfo.Text = e.Error.Message;
             }
@@ -397,7 +399,8 @@ namespace integritydl
         #region private void createChecksumFile()
         private void createChecksumFile()
         {
-            if (Form1.global.addChecksumFile == false)
+            // With the hash type off there is no hash, and no extension to keep the download apart.
+            if (Form1.global.addChecksumFile == false || Form1.global.hashType == Form1.hashEnum.off)
             {
                 return;
             }
@@ -556,30 +559,37 @@ namespace integritydl
             try
             {
                 byte[] hashValue;
-                FileStream fileStream = System.IO.File.OpenRead(fullFileName());
-
-                switch (Form1.global.hashType)
+                using (FileStream fileStream = System.IO.File.OpenRead(fullFileName()))
                 {
-                    case Form1.hashEnum.md5:
-                        MD5 md5 = MD5.Create();
-                        hashValue = md5.ComputeHash(fileStream);
-                        tlbBottomInfo.Text = "MD5: " + System.BitConverter.ToString(hashValue).Replace("-", "").ToLower();
-                        fileStream.Close();
-                        break;
+                    switch (Form1.global.hashType)
+                    {
+                        case Form1.hashEnum.md5:
+                            using (MD5 md5 = MD5.Create())
+                            {
+                                hashValue = md5.ComputeHash(fileStream);
+                            }
+                            tlbBottomInfo.Text = "MD5: " + System.BitConverter.ToString(hashValue).Replace("-", "").ToLower();
+                            fileStream.Close();
+                            break;
 
-                    case Form1.hashEnum.sha1:
-                        SHA1 sha1 = SHA1.Create();
-                        hashValue = sha1.ComputeHash(fileStream);
-                        tlbBottomInfo.Text = "SHA1: " + System.BitConverter.ToString(hashValue).Replace("-", "").ToLower();
-                        fileStream.Close();
-                        break;
+                        case Form1.hashEnum.sha1:
+                            using (SHA1 sha1 = SHA1.Create())
+                            {
+                                hashValue = sha1.ComputeHash(fileStream);
+                            }
+                            tlbBottomInfo.Text = "SHA1: " + System.BitConverter.ToString(hashValue).Replace("-", "").ToLower();
+                            fileStream.Close();
+                            break;
 
-                    case Form1.hashEnum.sha256:
-                        System.Security.Cryptography.SHA256 sha256 = System.Security.Cryptography.SHA256.Create();
-                        hashValue = sha256.ComputeHash(fileStream);
-                        tlbBottomInfo.Text = "SHA256: " + System.BitConverter.ToString(hashValue).Replace("-", "").ToLower();
-                        fileStream.Close();
-                        break;
+                        case Form1.hashEnum.sha256:
+                            using (System.Security.Cryptography.SHA256 sha256 = System.Security.Cryptography.SHA256.Create())
+                            {
+                                hashValue = sha256.ComputeHash(fileStream);
+                            }
+                            tlbBottomInfo.Text = "SHA256: " + System.BitConverter.ToString(hashValue).Replace("-", "").ToLower();
+                            fileStream.Close();
+                            break;
+                    }
                 }
             }
             catch (System.Exception ex)

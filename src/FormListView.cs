@@ -105,6 +105,10 @@ namespace integritydl
             // insert and would no longer line up with the image indices assigned below.
             listView1.Sorting = System.Windows.Forms.SortOrder.None;
             ImageList imageList1 = new ImageList();
+            if (listView1.SmallImageList != null)
+            {
+                listView1.SmallImageList.Dispose();
+            }
             listView1.SmallImageList = imageList1;
 
             Image image = null;
@@ -500,33 +504,42 @@ namespace integritydl
 
             try
             {
-                FileStream fs = File.OpenRead(fileWithPath);
-
-                switch (hashType)
+                using (FileStream fs = File.OpenRead(fileWithPath))
                 {
-                    case Form1.hashEnum.md5:
-                        MD5 md5 = MD5.Create();
-                        // Lowercase hex with no dashes. MD5 gives 32 characters, SHA-1 gives 40,
-                        // SHA-256 gives 64.
-                        newHash = "MD5: " + BitConverter.ToString(md5.ComputeHash(fs)).Replace("-", string.Empty).ToLower();
-                        fs.Close();
-                        break;
+                    switch (hashType)
+                    {
+                        case Form1.hashEnum.md5:
+                            using (MD5 md5 = MD5.Create())
+                            {
+                                // Lowercase hex with no dashes. MD5 gives 32 characters, SHA-1 gives 40,
+                                // SHA-256 gives 64.
+                                newHash = "MD5: " + BitConverter.ToString(md5.ComputeHash(fs)).Replace("-", string.Empty).ToLower();
+                            }
+                            fs.Close();
+                            break;
 
-                    case Form1.hashEnum.sha1:
-                        SHA1 sha1 = SHA1.Create();
-                        newHash = "SHA1: " + BitConverter.ToString(sha1.ComputeHash(fs)).Replace("-", string.Empty).ToLower();
-                        fs.Close();
-                        break;
+                        case Form1.hashEnum.sha1:
+                            using (SHA1 sha1 = SHA1.Create())
+                            {
+                                newHash = "SHA1: " + BitConverter.ToString(sha1.ComputeHash(fs)).Replace("-", string.Empty).ToLower();
+                            }
+                            fs.Close();
+                            break;
 
-                    case Form1.hashEnum.sha256:
-                        SHA256 sha256 = SHA256.Create();
-                        newHash = "SHA256: " + BitConverter.ToString(sha256.ComputeHash(fs)).Replace("-", string.Empty).ToLower();
-                        fs.Close();
-                        break;
+                        case Form1.hashEnum.sha256:
+                            using (SHA256 sha256 = SHA256.Create())
+                            {
+                                newHash = "SHA256: " + BitConverter.ToString(sha256.ComputeHash(fs)).Replace("-", string.Empty).ToLower();
+                            }
+                            fs.Close();
+                            break;
+                    }
                 }
 
-                // The updated entry is stored back into the shared list at the same index.
+                // The updated entry is stored back into the shared list at the same index, and the
+                // selection's hash follows it.
                 fileDataListIndex.hash = newHash;
+                FormListView.global.listViewHash = newHash;
                 tlbInfo.Text = fileDataListIndex.fileName + " - " + newHash;
                 Form1.global.fileDataList[index] = fileDataListIndex;
 

@@ -108,32 +108,34 @@ namespace integritydl
             {
                 // The Run value holds the executable path. Autostart counts as on only when it
                 // matches the current path.
-                RegistryKey rk = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-                object item = rk.GetValue(Application.ProductName);
-
-                if (item != null)
+                using (RegistryKey rk = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true))
                 {
-                    if (Application.ExecutablePath == (string)item)
+                    object item = rk.GetValue(Application.ProductName);
+
+                    if (item != null)
                     {
-                        // This raises CheckedChanged, which writes the same path back into the Run
-                        // key.
-                        this.cbAutoStart.Checked = true;
+                        if (Application.ExecutablePath == (string)item)
+                        {
+                            // This raises CheckedChanged, which writes the same path back into the Run
+                            // key.
+                            this.cbAutoStart.Checked = true;
+                        }
+                        else
+                        {
+                            // The stored path points elsewhere, so the stale entry is removed. The
+                            // warning is set after Checked so the handler's text reset cannot replace
+                            // it.
+                            rk.DeleteValue(Application.ProductName, false);
+                            this.cbAutoStart.Checked = false;
+                            this.cbAutoStart.Text = global.autoStartText +" - " + Application.ProductName + " is moved " +
+                                "\nand autostart is deleted!" +
+                                "\nPlease check the autostart setting";
+                        }
                     }
                     else
                     {
-                        // The stored path points elsewhere, so the stale entry is removed. The
-                        // warning is set after Checked so the handler's text reset cannot replace
-                        // it.
-                        rk.DeleteValue(Application.ProductName, false);
                         this.cbAutoStart.Checked = false;
-                        this.cbAutoStart.Text = global.autoStartText +" - " + Application.ProductName + " is moved " +
-                            "\nand autostart is deleted!" +
-                            "\nPlease check the autostart setting";
                     }
-                }
-                else
-                {
-                    this.cbAutoStart.Checked = false;
                 }
 
             }
@@ -408,15 +410,16 @@ namespace integritydl
             this.cbAutoStart.Text = global.autoStartText;
             try
             {
-                RegistryKey rk = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-
-                if (this.cbAutoStart.Checked)
+                using (RegistryKey rk = Registry.CurrentUser.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true))
                 {
-                    rk.SetValue(Application.ProductName, Application.ExecutablePath);
-                }
-                else
-                {
-                    rk.DeleteValue(Application.ProductName, false);
+                    if (this.cbAutoStart.Checked)
+                    {
+                        rk.SetValue(Application.ProductName, Application.ExecutablePath);
+                    }
+                    else
+                    {
+                        rk.DeleteValue(Application.ProductName, false);
+                    }
                 }
             }
             catch (Exception err)

@@ -77,6 +77,25 @@ namespace integritydl.Tests
         }
 
         [Fact]
+        public void WithHashOffTheFileIsLeftClosedAndWhole()
+        {
+            Form1.global.hashType = Form1.hashEnum.off;
+            using (FileServer server = new FileServer(body, 100000, 0))
+            {
+                FormDownload form = download(server.Url + "data.bin");
+                Ui.PumpUntil(() => Form1.global.fileDataList.Count == 1);
+                form.Dispose();
+            }
+
+            // An open without sharing fails while the hashing still holds the file.
+            string file = Path.Combine(folder, "data.bin");
+            using (new FileStream(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+            }
+            Assert.Equal(body, File.ReadAllBytes(file));
+        }
+
+        [Fact]
         public void TakenNameGetsANumber()
         {
             File.WriteAllText(Path.Combine(folder, "data.bin"), "older");
